@@ -220,9 +220,9 @@ namespace UntNPCGen
                 Log("Кол-во волос: " + (hair_Id.Maximum + 1));
                 hairSelect.ImageLocation = Application.StartupPath + "\\assets\\textures\\hairs\\0.png";
 
-                Image highwarning = Image.FromFile(Application.StartupPath + "\\assets\\textures\\highwarning.png");
-                Image mediumwarning = Image.FromFile(Application.StartupPath + "\\assets\\textures\\mediumwarning.png");
-                Image recomend = Image.FromFile(Application.StartupPath + "\\assets\\textures\\recomend.png");
+                Image highwarning = Image.FromFile(Application.StartupPath + "/assets/textures/highwarning.png");
+                Image mediumwarning = Image.FromFile(Application.StartupPath + "/assets/textures/mediumwarning.png");
+                Image recomend = Image.FromFile(Application.StartupPath + "/assets/textures/recomend.png");
 
                 // The keys "hw", "mw" and "rc" are the severity tags that CheckForErrors passes as
                 // ImageKey. generate_Click tests for "hw".
