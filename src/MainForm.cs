@@ -1300,7 +1300,8 @@ namespace UntNPCGen
             //4. ID магазина
             try
             {
-                errorid2 = Convert.ToInt16(vendorId.Text);
+                if (isTrader.Checked == true)
+                    errorid2 = Convert.ToInt16(vendorId.Text);
             }
             catch(FormatException)
             {
@@ -1310,8 +1311,8 @@ namespace UntNPCGen
             {
                 errorList.Items.Add("ID магазина не может быть больше 65535.", "hw");
             }
-            // This uses the same 1 to 1999 rule as the character ID. Zero means either an ID of 0
-            // or a failed parse.
+            // This uses the same 1 to 1999 rule as the character ID. Zero means an ID of 0, a failed
+            // parse or an NPC that is not a trader.
             if (errorid2 != 0 && errorid2 < 2000)
             {
                 errorList.Items.Add("ID магазина попадает в диапазон официального контента.", "hw");

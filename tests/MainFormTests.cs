@@ -299,7 +299,7 @@ namespace UntNPCGen.Tests
             }
             Get<CheckBox>("isTrader").Checked = false;
             Get<NumericUpDown>("hair_Id").Value = 0;
-            Set(("characterName", "Одиночка"), ("shownName", "Одиночка"), ("startId", "3000"), ("vendorId", "0"), ("skinColor", "F1C27D"), ("mask_IdBox", "1301"));
+            Set(("characterName", "Одиночка"), ("shownName", "Одиночка"), ("startId", "3000"), ("vendorId", ""), ("skinColor", "F1C27D"), ("mask_IdBox", "1301"));
             Click("apply_Mask");
             Assert.Equal(new[] { "mw Не существует начального диалога." }, Errors());
             Assert.True(File.Exists(results + "/Characters/Одиночка/Asset.dat"));
