@@ -71,11 +71,7 @@ namespace UntNPCGen.Tests
         [Fact]
         public void Dialogues_SaveLoadAndRemoveAll()
         {
-            String folder = Beside("dialogues/Диалогер");
-            if (Directory.Exists(folder))
-            {
-                Directory.Delete(folder, true);
-            }
+            String folder = Clean("dialogues/Диалогер");
             Set(("characterName", "Диалогер"), ("dialogueId", "2501"), ("answer1", "Да"), ("answer3", "Нет"), ("answer1redirect", "d2502"), ("answer3redirect", "v2700"), ("dialogueEditor", "Здравствуй,\r\nпутник."));
             Click("saveDialogue");
             Assert.Equal(new[] { "Да", "null", "Нет", "d2502", "null", "v2700", "Здравствуй,", "путник." }, File.ReadAllLines(Path.Combine(folder, "2501.txt")));
@@ -237,13 +233,8 @@ namespace UntNPCGen.Tests
         /// </summary>
         private void DescribeNpc(String name)
         {
-            foreach (String folder in new[] { "results/" + name, "dialogues/" + name })
-            {
-                if (Directory.Exists(Beside(folder)))
-                {
-                    Directory.Delete(Beside(folder), true);
-                }
-            }
+            Clean("results/" + name);
+            Clean("dialogues/" + name);
             Set(("characterName", name), ("startId", "2500"), ("shownName", "Злой бандит"), ("hat_IdBox", "1001"), ("top_IdBox", "1101"),
                 ("skinColor", "FFDBAC"), ("hairColor", "090806"), ("primaryId", "363"), ("secondarySlot", "97"),
                 ("dialogueId", "2501"), ("answer1", "Кто ты?"), ("answer2", "Есть задание?"), ("answer3", "Покажи товар."),
@@ -292,11 +283,7 @@ namespace UntNPCGen.Tests
             Assert.Contains("hw ID персонажа попадает в диапазон официального контента.", errors);
             Assert.Contains("hw ID магазина не может быть больше 65535.", errors);
 
-            String results = Beside("results/Одиночка");
-            if (Directory.Exists(results))
-            {
-                Directory.Delete(results, true);
-            }
+            String results = Clean("results/Одиночка");
             Get<CheckBox>("isTrader").Checked = false;
             Get<NumericUpDown>("hair_Id").Value = 0;
             Set(("characterName", "Одиночка"), ("shownName", "Одиночка"), ("startId", "3000"), ("vendorId", ""), ("skinColor", "F1C27D"), ("mask_IdBox", "1301"));
@@ -376,6 +363,19 @@ namespace UntNPCGen.Tests
         private static String Beside(String path)
         {
             return Path.Combine(Application.StartupPath, path);
+        }
+
+        /// <summary>
+        /// Deletes what an earlier run left in a folder beside the exe, and returns its path.
+        /// </summary>
+        private static String Clean(String folder)
+        {
+            String path = Beside(folder);
+            if (Directory.Exists(path))
+            {
+                Directory.Delete(path, true);
+            }
+            return path;
         }
 
         private T Get<T>(String name)
