@@ -516,11 +516,11 @@ namespace UntNPCGen
 
         private void redValue_TextChanged(object sender, EventArgs e)
         {
-            if(redValue.Text.Length > 0)
+            // Only an integer from 0 to 255 moves the track bar. Other text stays in the box until
+            // UpdateResult writes the track value back.
+            if(int.TryParse(redValue.Text, out int value) && value >= 0 && value <= 255)
             {
-                // The text must be an integer from 0 to 255. int.Parse and the TrackBar Value
-                // setter both throw on anything else.
-                red_Track.Value = int.Parse(redValue.Text);
+                red_Track.Value = value;
                 redColor = Convert.ToByte(red_Track.Value);
                 UpdateResult();
             }
@@ -528,9 +528,9 @@ namespace UntNPCGen
 
         private void greenValue_TextChanged(object sender, EventArgs e)
         {
-            if (greenValue.Text.Length > 0)
+            if (int.TryParse(greenValue.Text, out int value) && value >= 0 && value <= 255)
             {
-                green_Track.Value = int.Parse(greenValue.Text);
+                green_Track.Value = value;
                 greenColor = Convert.ToByte(green_Track.Value);
                 UpdateResult();
             }
@@ -560,9 +560,9 @@ namespace UntNPCGen
 
         private void blueValue_TextChanged(object sender, EventArgs e)
         {
-            if (blueValue.Text.Length > 0)
+            if (int.TryParse(blueValue.Text, out int value) && value >= 0 && value <= 255)
             {
-                blue_Track.Value = int.Parse(blueValue.Text);
+                blue_Track.Value = value;
                 blueColor = Convert.ToByte(blue_Track.Value);
                 UpdateResult();
             }
@@ -1018,16 +1018,22 @@ namespace UntNPCGen
                         sw.WriteLine("Messages 1");
                         sw.WriteLine("Message_0_Pages 1");
                         sw.WriteLine("Responses " + responses);
-                        for (int i = 0; i != responses; i++)
+                        // Responses are numbered from 0 over the filled answers only, so an
+                        // empty answer ("null") is stepped over with its redirect.
+                        for (int i = 0, a = 0; i != responses; i++, a++)
                         {
+                            while (text[a] == "null")
+                            {
+                                a++;
+                            }
                             String needToAdd = null;
                             // Only the digits of the redirect are kept, and any letters or other
                             // characters are dropped. For example, "d2501" gives "2501" and
                             // "v20-05" gives "2005". If the redirect has no digits, needToAdd
                             // stays null and the line ends right after the field name.
-                            for (int j = 0; j != text[i + 3].Length; j++)
+                            for (int j = 0; j != text[a + 3].Length; j++)
                             {
-                                String toAnalize = text[i + 3];
+                                String toAnalize = text[a + 3];
                                 if (toAnalize[j] == '0' || toAnalize[j] == '1' || toAnalize[j] == '2' || toAnalize[j] == '3' || toAnalize[j] == '4' || toAnalize[j] == '5' || toAnalize[j] == '6' || toAnalize[j] == '7' || toAnalize[j] == '8' || toAnalize[j] == '9')
                                 {
                                     needToAdd = needToAdd + toAnalize[j];
@@ -1036,15 +1042,15 @@ namespace UntNPCGen
                             // The first character picks the link kind: 'd' for dialogue, 'q' for
                             // quest, 'v' for vendor. The match is case-sensitive, and any other
                             // first character writes no line for that response.
-                            if (text[i + 3].StartsWith("d"))
+                            if (text[a + 3].StartsWith("d"))
                             {
                                 sw.WriteLine("Response_" + i + "_Dialogue " + needToAdd);
                             }
-                            else if (text[i + 3].StartsWith("q"))
+                            else if (text[a + 3].StartsWith("q"))
                             {
                                 sw.WriteLine("Response_" + i + "_Quest " + needToAdd);
                             }
-                            else if (text[i + 3].StartsWith("v"))
+                            else if (text[a + 3].StartsWith("v"))
                             {
                                 sw.WriteLine("Response_" + i + "_Vendor " + needToAdd);
                             }
@@ -1052,7 +1058,8 @@ namespace UntNPCGen
                     }
                     using (StreamWriter sw = new StreamWriter(Application.StartupPath + "\\results\\" + characterName.Text + "\\Dialogues\\" + characterName.Text + "_" + dialogueID + "\\English.dat"))
                     {
-                        String needToAdd = text[6];
+                        // A dialogue saved with empty text has only the six answer lines.
+                        String needToAdd = text.Length > 6 ? text[6] : "";
                         // Lines after index 6 are joined with single spaces, which matches how
                         // saveDialogue spreads the text over several lines.
                         if (text.Length > 7)
@@ -1063,9 +1070,13 @@ namespace UntNPCGen
                             }
                         }
                         sw.WriteLine("Message_0_Page_0 " + needToAdd);
-                        for (int i = 0; i != responses; i++)
+                        for (int i = 0, a = 0; i != responses; i++, a++)
                         {
-                            sw.WriteLine("Response_" + i + " " + text[i]);
+                            while (text[a] == "null")
+                            {
+                                a++;
+                            }
+                            sw.WriteLine("Response_" + i + " " + text[a]);
                         }
                     }
                 }
@@ -1519,7 +1530,7 @@ namespace UntNPCGen
                 // The loaded ID goes back into dialogueId, so saving straight after writes over
                 // the same file.
                 dialogueId.Text = loadId.Text;
-                dialogueEditor.Text = load[6];
+                dialogueEditor.Text = load.Length > 6 ? load[6] : "";
                 if(load.Length > 7)
                 {
                     for(int i = 7; i != load.Length; i++)
@@ -1608,112 +1619,122 @@ namespace UntNPCGen
                 LogException(ex);
                 return false;
             }
-            if (loadFrom.Exists)
+            // A file with too few lines, a number that is not one, or a face, beard or hair
+            // number beyond the textures counts as damaged.
+            try
             {
-                String[] loaded = File.ReadAllLines(loadFrom.FullName);
-                characterName.Text = loaded[0];
-                startId.Text = loaded[1];
-                shownName.Text = loaded[2];
-                if (loaded[3] == "TRUE")
+                if (loadFrom.Exists)
                 {
-                    isTrader.Checked = true;
-                }
-                else
-                {
-                    isTrader.Checked = false;
-                }
-                // Setting Checked raises CheckedChanged only when the value actually changes. This
-                // call keeps the vendor controls in step even when the imported flag equals the
-                // current one.
-                ToggleVendor(isTrader.Checked);
-                if (loaded[4] == "TRUE")
-                {
-                    leftHanded.Checked = true;
-                }
-                else
-                {
-                    leftHanded.Checked = false;
-                }
-                textBox1.Text = loaded[5];
-                textBox2.Text = loaded[6];
-                this.hat = loaded[7];
-                hat_IdBox.Text = loaded[7];
-                this.top = loaded[8];
-                top_IdBox.Text = loaded[8];
-                this.mask = loaded[9];
-                mask_IdBox.Text = loaded[9];
-                this.vest = loaded[10];
-                vest_IdBox.Text = loaded[10];
-                this.glasses = loaded[11];
-                glasses_IdBox.Text = loaded[11];
-                this.bottom = loaded[12];
-                bottom_IdBox.Text = loaded[12];
-                this.backpack = loaded[13];
-                backpack_IdBox.Text = loaded[13];
-                skinColor.Text = loaded[14];
-                hairColor.Text = loaded[15];
-                // The value must lie within 0 and the Maximum set at load from the texture count.
-                // A value outside that range is rejected by the NumericUpDown.
-                face_Id.Value = Convert.ToInt32(loaded[16]);
-                beard_Id.Value = Convert.ToInt32(loaded[17]);
-                hair_Id.Value = Convert.ToInt32(loaded[18]);
-                primaryId.Text = loaded[19];
-                secondarySlot.Text = loaded[20];
-                tertiarySlot.Text = loaded[21];
-                // "UNKNOWN" or any other value leaves the equipped checkboxes as they are. The
-                // same applies to poses below.
-                if (loaded[22] == "PRIMARY")
-                {
-                    equippedPrimary.Checked = true;
-                    equippedSecondary.Checked = false;
-                    equippedTertiary.Checked = false;
-				}
-                else if (loaded[22] == "SECONDARY")
-                {
-                    equippedSecondary.Checked = true;
-                    equippedPrimary.Checked = false;
-                    equippedTertiary.Checked = false;
-                }
-                else if (loaded[22] == "TERTIARY")
-                {
-                    equippedTertiary.Checked = true;
-                    equippedPrimary.Checked = false;
-                    equippedSecondary.Checked = false;
-                }
-                if (loaded[23] == "SIT")
-                {
-                    poseSit.Checked = true;
-                    poseSleep.Checked = false;
-                }
-                else if (loaded[23] == "SLEEP")
-                {
-                    poseSleep.Checked = true;
-                    poseSit.Checked = false;
-                }
-                else if(loaded[23] == "STAND")
-                {
-                    poseSit.Checked = false;
-                    poseSleep.Checked = false;
-				}
-                vendorId.Text = loaded[24];
-                int count = 25;
-                vendor_Deals.Items.Clear();
-                if (loaded.Length > count)
-                {
-                    vendor_Deals.Items.Add(loaded[count]);
-                }
-                count++;
-                if (loaded.Length > 26)
-                {
-                    for (int i = count; i != loaded.Length; i++)
+                    String[] loaded = File.ReadAllLines(loadFrom.FullName);
+                    characterName.Text = loaded[0];
+                    startId.Text = loaded[1];
+                    shownName.Text = loaded[2];
+                    if (loaded[3] == "TRUE")
                     {
-                        vendor_Deals.Items.Add(loaded[i]);
+                        isTrader.Checked = true;
                     }
+                    else
+                    {
+                        isTrader.Checked = false;
+                    }
+                    // Setting Checked raises CheckedChanged only when the value actually changes. This
+                    // call keeps the vendor controls in step even when the imported flag equals the
+                    // current one.
+                    ToggleVendor(isTrader.Checked);
+                    if (loaded[4] == "TRUE")
+                    {
+                        leftHanded.Checked = true;
+                    }
+                    else
+                    {
+                        leftHanded.Checked = false;
+                    }
+                    textBox1.Text = loaded[5];
+                    textBox2.Text = loaded[6];
+                    this.hat = loaded[7] == "" ? null : loaded[7];
+                    hat_IdBox.Text = loaded[7];
+                    this.top = loaded[8] == "" ? null : loaded[8];
+                    top_IdBox.Text = loaded[8];
+                    this.mask = loaded[9] == "" ? null : loaded[9];
+                    mask_IdBox.Text = loaded[9];
+                    this.vest = loaded[10] == "" ? null : loaded[10];
+                    vest_IdBox.Text = loaded[10];
+                    this.glasses = loaded[11] == "" ? null : loaded[11];
+                    glasses_IdBox.Text = loaded[11];
+                    this.bottom = loaded[12] == "" ? null : loaded[12];
+                    bottom_IdBox.Text = loaded[12];
+                    this.backpack = loaded[13] == "" ? null : loaded[13];
+                    backpack_IdBox.Text = loaded[13];
+                    skinColor.Text = loaded[14];
+                    hairColor.Text = loaded[15];
+                    // The value must lie within 0 and the Maximum set at load from the texture count.
+                    // A value outside that range is rejected by the NumericUpDown.
+                    face_Id.Value = Convert.ToInt32(loaded[16]);
+                    beard_Id.Value = Convert.ToInt32(loaded[17]);
+                    hair_Id.Value = Convert.ToInt32(loaded[18]);
+                    primaryId.Text = loaded[19];
+                    secondarySlot.Text = loaded[20];
+                    tertiarySlot.Text = loaded[21];
+                    // "UNKNOWN" or any other value leaves the equipped checkboxes as they are. The
+                    // same applies to poses below.
+                    if (loaded[22] == "PRIMARY")
+                    {
+                        equippedPrimary.Checked = true;
+                        equippedSecondary.Checked = false;
+                        equippedTertiary.Checked = false;
+					}
+                    else if (loaded[22] == "SECONDARY")
+                    {
+                        equippedSecondary.Checked = true;
+                        equippedPrimary.Checked = false;
+                        equippedTertiary.Checked = false;
+                    }
+                    else if (loaded[22] == "TERTIARY")
+                    {
+                        equippedTertiary.Checked = true;
+                        equippedPrimary.Checked = false;
+                        equippedSecondary.Checked = false;
+                    }
+                    if (loaded[23] == "SIT")
+                    {
+                        poseSit.Checked = true;
+                        poseSleep.Checked = false;
+                    }
+                    else if (loaded[23] == "SLEEP")
+                    {
+                        poseSleep.Checked = true;
+                        poseSit.Checked = false;
+                    }
+                    else if(loaded[23] == "STAND")
+                    {
+                        poseSit.Checked = false;
+                        poseSleep.Checked = false;
+					}
+                    vendorId.Text = loaded[24];
+                    int count = 25;
+                    vendor_Deals.Items.Clear();
+                    if (loaded.Length > count)
+                    {
+                        vendor_Deals.Items.Add(loaded[count]);
+                    }
+                    count++;
+                    if (loaded.Length > 26)
+                    {
+                        for (int i = count; i != loaded.Length; i++)
+                        {
+                            vendor_Deals.Items.Add(loaded[i]);
+                        }
+                    }
+                    UpdateClothes();
+                    return true;
                 }
-                UpdateClothes();
-                return true;
+                else { return false; }
             }
-            else { return false; }
+            catch (Exception ex)
+            {
+                LogException(ex);
+                return false;
+            }
         }
 
         public bool ExportCharacter()
@@ -1722,11 +1743,12 @@ namespace UntNPCGen
             save.DefaultExt = "npc";
             save.AddExtension = true;
             save.Filter = "Файлы NPC (*.npc)|*.npc";
+            // The question below replaces the dialog's own, so it is asked once.
+            save.OverwritePrompt = false;
             save.ShowDialog();
-            if (save.CheckFileExists)
+            if (File.Exists(save.FileName))
             {
-                MessageBox.Show("Файл уже существует. Перезаписать?", "Файл уже существует", MessageBoxButtons.YesNo);
-                if (DialogResult == DialogResult.No)
+                if (MessageBox.Show("Файл уже существует. Перезаписать?", "Файл уже существует", MessageBoxButtons.YesNo) == DialogResult.No)
                 {
                     return false;
                 }
@@ -1759,8 +1781,8 @@ namespace UntNPCGen
                     }
                     sw.WriteLine(textBox1.Text);
                     sw.WriteLine(textBox2.Text);
-                    // A null clothing field is written as an empty line. On import it comes back
-                    // as an empty string, not null.
+                    // A null clothing field is written as an empty line. On import an empty line
+                    // comes back as null.
                     sw.WriteLine(hat);
                     sw.WriteLine(top);
                     sw.WriteLine(mask);

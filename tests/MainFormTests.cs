@@ -86,6 +86,12 @@ namespace UntNPCGen.Tests
             Click("saveDialogue");
             Assert.Single(Directory.GetFiles(folder));
 
+            Set(("dialogueId", "2502"), ("dialogueEditor", ""));
+            Click("saveDialogue");
+            Set(("loadId", "2502"));
+            Click("loadById");
+            Assert.Equal(new[] { "2502", "Да", "", "" }, new[] { "dialogueId", "answer1", "dialogueEditor", "loadId" }.Select(name => Get<TextBox>(name).Text));
+
             Click("removeAllDialogues");
             Assert.Empty(Directory.GetFiles(folder));
         }
@@ -186,6 +192,9 @@ namespace UntNPCGen.Tests
             AssertPicker(255, 128, 0, "FF8000");
             Get<TextBox>("redValue").Text = "16";
             AssertPicker(16, 128, 0, "108000");
+            Get<TextBox>("redValue").Text = "300";
+            Get<TextBox>("redValue").Text = "x";
+            Assert.Equal(16, Get<TrackBar>("red_Track").Value);
             Get<TrackBar>("blue_Track").Value = 32;
             Click("blue_Track_Scroll");
             AssertPicker(16, 128, 32, "108020");
@@ -225,6 +234,12 @@ namespace UntNPCGen.Tests
             Click("generate");
             Assert.False(Directory.Exists(results));
             Assert.Equal(6, Get<TabControl>("MainMenu").SelectedIndex);
+
+            Set(("shownName", "Злой бандит"), ("dialogueId", "2501"), ("answer2", "Пока."), ("answer2redirect", "d2502"));
+            Click("saveDialogue");
+            Click("generate");
+            Assert.Equal(new[] { "Responses 1", "Response_0_Dialogue 2502" }, File.ReadAllLines(results + "/Dialogues/Бандит_0/Asset.dat").Skip(4));
+            Assert.Equal(new[] { "Message_0_Page_0 ", "Response_0 Пока." }, File.ReadAllLines(results + "/Dialogues/Бандит_0/English.dat"));
         }
 
         /// <summary>
@@ -330,11 +345,14 @@ namespace UntNPCGen.Tests
                 }
                 Assert.Equal(Deals(), other.Deals());
                 Assert.Equal("1001", other.form.hat);
+                Assert.Null(other.form.mask);
                 Assert.Equal(Get<PictureBox>("hat_Select").ImageLocation, other.Get<PictureBox>("hat_Select").ImageLocation);
                 Assert.False(other.Get<Label>("hat_Info").Visible);
                 Assert.True(other.Get<TextBox>("vendorId").Enabled);
             }
             Assert.False(form.ImportCharacter(Beside("нет такого.npc")));
+            File.WriteAllLines(file, File.ReadAllLines(file).Take(10));
+            Assert.False(form.ImportCharacter(file));
         }
 
         private String[] Deals()
