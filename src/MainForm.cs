@@ -1619,7 +1619,7 @@ namespace UntNPCGen
                 LogException(ex);
                 return false;
             }
-            // A file with too few lines, a number that is not one, or a face, beard or hair
+            // A file with too few lines, text where a number belongs, or a face, beard or hair
             // number beyond the textures counts as damaged.
             try
             {
