@@ -12,6 +12,8 @@ namespace UntNPCGen.Tests
 {
     public class MainFormTests : IDisposable
     {
+        private static readonly String[] ClothingKinds = { "hat", "top", "bottom", "mask", "glasses", "vest", "backpack" };
+
         private readonly MainForm form;
 
         public MainFormTests() : this(new MainForm())
@@ -24,6 +26,13 @@ namespace UntNPCGen.Tests
             // message loop would run if WinForms installed its own.
             WindowsFormsSynchronizationContext.AutoInstall = false;
             this.form = form;
+            // Mono's PictureBox starts loading as soon as ImageLocation is set, on one WebClient
+            // that throws when a clothing handler sets the template twice in a row. Loaded at once,
+            // the clothing previews don't overlap.
+            foreach (String kind in ClothingKinds)
+            {
+                Get<PictureBox>(kind + "_Select").WaitOnLoad = true;
+            }
             Answer(() => form.Show());
         }
 
@@ -129,7 +138,7 @@ namespace UntNPCGen.Tests
         {
             Get<TabControl>("MainMenu").SelectTab(4);
             String[][] table = File.ReadAllLines(Beside("assets/idtx.txt")).Select(ln => ln.Split(';')).ToArray();
-            foreach (String kind in new[] { "hat", "top", "bottom", "mask", "glasses", "vest", "backpack" })
+            foreach (String kind in ClothingKinds)
             {
                 String[] item = table.First(split => split[2] == kind);
                 Get<Label>(kind + "_Info").Visible = true;
