@@ -32,9 +32,9 @@ namespace UntNPCGen
             this.MainMenu = new System.Windows.Forms.TabControl();
             this.mainInfo = new System.Windows.Forms.TabPage();
             this.label13 = new System.Windows.Forms.Label();
-            this.textBox2 = new System.Windows.Forms.TextBox();
+            this.vendorDescription = new System.Windows.Forms.TextBox();
             this.label11 = new System.Windows.Forms.Label();
-            this.textBox1 = new System.Windows.Forms.TextBox();
+            this.vendorName = new System.Windows.Forms.TextBox();
             this.isTrader = new System.Windows.Forms.CheckBox();
             this.shownNameLabel = new System.Windows.Forms.Label();
             this.shownName = new System.Windows.Forms.TextBox();
@@ -202,9 +202,9 @@ namespace UntNPCGen
             // mainInfo
             // 
             this.mainInfo.Controls.Add(this.label13);
-            this.mainInfo.Controls.Add(this.textBox2);
+            this.mainInfo.Controls.Add(this.vendorDescription);
             this.mainInfo.Controls.Add(this.label11);
-            this.mainInfo.Controls.Add(this.textBox1);
+            this.mainInfo.Controls.Add(this.vendorName);
             this.mainInfo.Controls.Add(this.isTrader);
             this.mainInfo.Controls.Add(this.shownNameLabel);
             this.mainInfo.Controls.Add(this.shownName);
@@ -221,20 +221,20 @@ namespace UntNPCGen
             resources.ApplyResources(this.label13, "label13");
             this.label13.Name = "label13";
             // 
-            // textBox2
+            // vendorDescription
             // 
-            resources.ApplyResources(this.textBox2, "textBox2");
-            this.textBox2.Name = "textBox2";
+            resources.ApplyResources(this.vendorDescription, "vendorDescription");
+            this.vendorDescription.Name = "vendorDescription";
             // 
             // label11
             // 
             resources.ApplyResources(this.label11, "label11");
             this.label11.Name = "label11";
             // 
-            // textBox1
+            // vendorName
             // 
-            resources.ApplyResources(this.textBox1, "textBox1");
-            this.textBox1.Name = "textBox1";
+            resources.ApplyResources(this.vendorName, "vendorName");
+            this.vendorName.Name = "vendorName";
             // 
             // isTrader
             // 
@@ -1276,9 +1276,9 @@ namespace UntNPCGen
         private System.Windows.Forms.TextBox vendorId;
         private System.Windows.Forms.CheckBox isTrader;
         private System.Windows.Forms.Label label13;
-        private System.Windows.Forms.TextBox textBox2;
+        private System.Windows.Forms.TextBox vendorDescription;
         private System.Windows.Forms.Label label11;
-        private System.Windows.Forms.TextBox textBox1;
+        private System.Windows.Forms.TextBox vendorName;
         private System.Windows.Forms.Button removeAllDialogues;
         private System.Windows.Forms.Button exportCharacter;
         private System.Windows.Forms.Button importCharacter;

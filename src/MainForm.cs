@@ -1096,10 +1096,10 @@ namespace UntNPCGen
         {
             if(isTrader.Checked == true)
             {
-                // The vendor folder is named "<textBox1>_<character name>". textBox1 also supplies
-                // the Name line in English.dat.
-                Directory.CreateDirectory(Application.StartupPath + "\\results\\" + characterName.Text + "\\Vendors\\" + textBox1.Text + "_" + characterName.Text);
-                using (StreamWriter sw = new StreamWriter(Application.StartupPath + "\\results\\" + characterName.Text + "\\Vendors\\" + textBox1.Text + "_" + characterName.Text + "\\Asset.dat"))
+                // The vendor folder is named "<vendorName>_<character name>". vendorName also
+                // supplies the Name line in English.dat.
+                Directory.CreateDirectory(Application.StartupPath + "\\results\\" + characterName.Text + "\\Vendors\\" + vendorName.Text + "_" + characterName.Text);
+                using (StreamWriter sw = new StreamWriter(Application.StartupPath + "\\results\\" + characterName.Text + "\\Vendors\\" + vendorName.Text + "_" + characterName.Text + "\\Asset.dat"))
                 {
                     int buying = 0;
                     int selling = 0;
@@ -1164,10 +1164,10 @@ namespace UntNPCGen
                         }
                     }
                 }
-                using (StreamWriter sw = new StreamWriter(Application.StartupPath + "\\results\\" + characterName.Text + "\\Vendors\\" + textBox1.Text + "_" + characterName.Text + "\\English.dat"))
+                using (StreamWriter sw = new StreamWriter(Application.StartupPath + "\\results\\" + characterName.Text + "\\Vendors\\" + vendorName.Text + "_" + characterName.Text + "\\English.dat"))
                 {
-                    sw.WriteLine("Name " + textBox1.Text);
-                    sw.WriteLine("Description " + textBox2.Text);
+                    sw.WriteLine("Name " + vendorName.Text);
+                    sw.WriteLine("Description " + vendorDescription.Text);
                 }
             }
         }
@@ -1354,11 +1354,11 @@ namespace UntNPCGen
             //7. Trader
             if(isTrader.Checked == true)
             {
-                if (textBox1.Text.Length < 3)
+                if (vendorName.Text.Length < 3)
                 {
                     errorList.Items.Add("Слишком короткое название магазина.", "hw");
                 }
-                if(textBox2.Text.Length < 3)
+                if(vendorDescription.Text.Length < 3)
                 {
                     errorList.Items.Add("Слишком короткое описание магазина.", "hw");
                 }
@@ -1561,11 +1561,11 @@ namespace UntNPCGen
             removeLast.Enabled = state;
             removeSelected.Enabled = state;
             vendor_Deals.Enabled = state;
-            textBox1.Enabled = state;
+            vendorName.Enabled = state;
             vendorId.Enabled = state;
             idItem.Enabled = state;
             costItem.Enabled = state;
-            textBox2.Enabled = state;
+            vendorDescription.Enabled = state;
             label13.Enabled = state;
             Log("Процесс переключения магазина завершён.");
         }
@@ -1649,8 +1649,8 @@ namespace UntNPCGen
                     {
                         leftHanded.Checked = false;
                     }
-                    textBox1.Text = loaded[5];
-                    textBox2.Text = loaded[6];
+                    vendorName.Text = loaded[5];
+                    vendorDescription.Text = loaded[6];
                     this.hat = loaded[7] == "" ? null : loaded[7];
                     hat_IdBox.Text = loaded[7];
                     this.top = loaded[8] == "" ? null : loaded[8];
@@ -1779,8 +1779,8 @@ namespace UntNPCGen
                     {
                         sw.WriteLine("FALSE");
                     }
-                    sw.WriteLine(textBox1.Text);
-                    sw.WriteLine(textBox2.Text);
+                    sw.WriteLine(vendorName.Text);
+                    sw.WriteLine(vendorDescription.Text);
                     // A null clothing field is written as an empty line. On import an empty line
                     // comes back as null.
                     sw.WriteLine(hat);

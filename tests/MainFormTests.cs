@@ -53,7 +53,7 @@ namespace UntNPCGen.Tests
         [Fact]
         public void TraderSwitch_TogglesVendorControls()
         {
-            String[] vendorControls = { "addToList", "id", "cost", "sellingCheckbox", "buyingCheckbox", "label12", "label11", "removeLast", "removeSelected", "vendor_Deals", "textBox1", "vendorId", "idItem", "costItem", "textBox2", "label13" };
+            String[] vendorControls = { "addToList", "id", "cost", "sellingCheckbox", "buyingCheckbox", "label12", "label11", "removeLast", "removeSelected", "vendor_Deals", "vendorName", "vendorId", "idItem", "costItem", "vendorDescription", "label13" };
             CheckBox isTrader = Get<CheckBox>("isTrader");
             Assert.All(vendorControls, name => Assert.False(Get<Control>(name).Enabled));
             isTrader.Checked = true;
@@ -263,7 +263,7 @@ namespace UntNPCGen.Tests
                 ("skinColor", "FFDBAC"), ("hairColor", "090806"), ("primaryId", "363"), ("secondarySlot", "97"),
                 ("dialogueId", "2501"), ("answer1", "Кто ты?"), ("answer2", "Есть задание?"), ("answer3", "Покажи товар."),
                 ("answer1redirect", "d2502"), ("answer2redirect", "q2600"), ("answer3redirect", "v2700"), ("dialogueEditor", "Стой,\r\nпутник."),
-                ("textBox1", "Лавка"), ("textBox2", "Оружие и патроны"), ("vendorId", "2700"));
+                ("vendorName", "Лавка"), ("vendorDescription", "Оружие и патроны"), ("vendorId", "2700"));
             Click("apply_Hat");
             Click("apply_Top");
             Click("saveDialogue");
@@ -286,7 +286,7 @@ namespace UntNPCGen.Tests
         public void ErrorRules_ListEachFaultWithItsTag()
         {
             Get<CheckBox>("isTrader").Checked = true;
-            Set(("characterName", "Аб"), ("shownName", "Аб"), ("startId", "текст"), ("vendorId", "1500"), ("textBox1", "Аб"), ("textBox2", "Аб"));
+            Set(("characterName", "Аб"), ("shownName", "Аб"), ("startId", "текст"), ("vendorId", "1500"), ("vendorName", "Аб"), ("vendorDescription", "Аб"));
             Get<NumericUpDown>("hair_Id").Value = 1;
             Assert.Equal(new[]
             {
@@ -340,7 +340,7 @@ namespace UntNPCGen.Tests
                 other.Click("apply_Hat");
                 Assert.True(other.Get<Label>("hat_Info").Visible);
                 Assert.True(other.form.ImportCharacter(file));
-                foreach (String box in new[] { "characterName", "startId", "shownName", "textBox1", "textBox2", "hat_IdBox", "top_IdBox", "mask_IdBox", "skinColor", "hairColor", "primaryId", "secondarySlot", "tertiarySlot", "vendorId" })
+                foreach (String box in new[] { "characterName", "startId", "shownName", "vendorName", "vendorDescription", "hat_IdBox", "top_IdBox", "mask_IdBox", "skinColor", "hairColor", "primaryId", "secondarySlot", "tertiarySlot", "vendorId" })
                 {
                     Assert.Equal(Get<TextBox>(box).Text, other.Get<TextBox>(box).Text);
                 }
