@@ -144,7 +144,7 @@ namespace UntNPCGen
             this.color_Select = new System.Windows.Forms.Button();
             this.htmlResult = new System.Windows.Forms.TextBox();
             this.color_Result = new System.Windows.Forms.Label();
-            this.panel1 = new System.Windows.Forms.Panel();
+            this.colorPreview = new System.Windows.Forms.Panel();
             this.blue_Track = new System.Windows.Forms.TrackBar();
             this.green_Track = new System.Windows.Forms.TrackBar();
             this.red_Track = new System.Windows.Forms.TrackBar();
@@ -977,7 +977,7 @@ namespace UntNPCGen
             this.groupBox1.Controls.Add(this.color_Select);
             this.groupBox1.Controls.Add(this.htmlResult);
             this.groupBox1.Controls.Add(this.color_Result);
-            this.groupBox1.Controls.Add(this.panel1);
+            this.groupBox1.Controls.Add(this.colorPreview);
             this.groupBox1.Controls.Add(this.blue_Track);
             this.groupBox1.Controls.Add(this.green_Track);
             this.groupBox1.Controls.Add(this.red_Track);
@@ -1028,10 +1028,10 @@ namespace UntNPCGen
             resources.ApplyResources(this.color_Result, "color_Result");
             this.color_Result.Name = "color_Result";
             // 
-            // panel1
+            // colorPreview
             // 
-            resources.ApplyResources(this.panel1, "panel1");
-            this.panel1.Name = "panel1";
+            resources.ApplyResources(this.colorPreview, "colorPreview");
+            this.colorPreview.Name = "colorPreview";
             // 
             // blue_Track
             // 
@@ -1208,7 +1208,7 @@ namespace UntNPCGen
         private System.Windows.Forms.TrackBar red_Track;
         private System.Windows.Forms.TrackBar blue_Track;
         private System.Windows.Forms.TrackBar green_Track;
-        private System.Windows.Forms.Panel panel1;
+        private System.Windows.Forms.Panel colorPreview;
         private System.Windows.Forms.Label color_Result;
         private System.Windows.Forms.TextBox htmlResult;
         private System.Windows.Forms.ColorDialog colorDialog1;

@@ -446,7 +446,7 @@ namespace UntNPCGen
         private void UpdateResult()
         {
             Color result = Color.FromArgb(redColor, greenColor, blueColor);
-	        panel1.BackColor = result;
+	        colorPreview.BackColor = result;
             redValue.Text = red_Track.Value.ToString();
             greenValue.Text = green_Track.Value.ToString();
             blueValue.Text = blue_Track.Value.ToString();
@@ -467,7 +467,7 @@ namespace UntNPCGen
         /// </summary>
         private void ApplySelect(Color select)
         {
-            panel1.BackColor = select;
+            colorPreview.BackColor = select;
             redValue.Text = select.R.ToString();
             greenValue.Text = select.G.ToString();
             blueValue.Text = select.B.ToString();

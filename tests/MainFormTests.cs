@@ -217,7 +217,7 @@ namespace UntNPCGen.Tests
             Assert.Equal(new[] { red, green, blue }, new[] { "red", "green", "blue" }.Select(c => Get<TrackBar>(c + "_Track").Value));
             Assert.Equal(new[] { red, green, blue }, new[] { "red", "green", "blue" }.Select(c => int.Parse(Get<TextBox>(c + "Value").Text)));
             Assert.Equal(hex, Get<TextBox>("htmlResult").Text);
-            Assert.Equal(Color.FromArgb(red, green, blue).ToArgb(), Get<Panel>("panel1").BackColor.ToArgb());
+            Assert.Equal(Color.FromArgb(red, green, blue).ToArgb(), Get<Panel>("colorPreview").BackColor.ToArgb());
         }
 
         [Fact]
