@@ -520,7 +520,7 @@ namespace UntNPCGen
             this.vendor_Deals.Name = "vendor_Deals";
             this.vendor_Deals.UseCompatibleStateImageBehavior = false;
             this.vendor_Deals.View = System.Windows.Forms.View.List;
-            this.vendor_Deals.SelectedIndexChanged += new System.EventHandler(this.listView1_SelectedIndexChanged);
+            this.vendor_Deals.SelectedIndexChanged += new System.EventHandler(this.vendor_Deals_SelectedIndexChanged);
             // 
             // quests
             // 

@@ -129,7 +129,7 @@ namespace UntNPCGen
         }
 
 
-        private void listView1_SelectedIndexChanged(object sender, EventArgs e)
+        private void vendor_Deals_SelectedIndexChanged(object sender, EventArgs e)
         {
             LogVariable("vendor_Deals.SelectedIndex", vendor_Deals.SelectedIndices.ToString());
         }
