@@ -334,7 +334,7 @@ namespace UntNPCGen
             int.TryParse(idBox.Text, out int id);
             String[] allIDs = File.ReadAllLines(Application.StartupPath + "/assets/idtx.txt");
             bool found = false;
-            bool isTrue = false;
+            bool isTop = false;
             foreach (String ln in allIDs)
             {
                 String[] split = ln.Split(';');
@@ -343,7 +343,7 @@ namespace UntNPCGen
                     if (split[2] == type)
                     {
                         select.ImageLocation = Application.StartupPath + split[1];
-                        isTrue = true;
+                        isTop = true;
                         found = true;
                         info.Visible = false;
                         top = idBox.Text;
@@ -352,11 +352,11 @@ namespace UntNPCGen
                     else if (split[2] != type)
                     {
                         found = true;
-                        isTrue = false;
+                        isTop = false;
                     }
                 }
             }
-            if (isTrue == false)
+            if (isTop == false)
             {
                 select.ImageLocation = Application.StartupPath + "/assets/textures/" + type + "_template.png";
                 info.Text = "Не верх.";
@@ -615,7 +615,7 @@ namespace UntNPCGen
             int.TryParse(idBox.Text, out int id);
             String[] allIDs = File.ReadAllLines(Application.StartupPath + "/assets/idtx.txt");
             bool found = false;
-            bool isTrue = false;
+            bool isMask = false;
             foreach (String ln in allIDs)
             {
                 String[] split = ln.Split(';');
@@ -624,7 +624,7 @@ namespace UntNPCGen
                     if (split[2] == type)
                     {
                         select.ImageLocation = Application.StartupPath + split[1];
-                        isTrue = true;
+                        isMask = true;
                         found = true;
                         info.Visible = false;
                         mask = idBox.Text;
@@ -633,11 +633,11 @@ namespace UntNPCGen
                     else if (split[2] != type)
                     {
                         found = true;
-                        isTrue = false;
+                        isMask = false;
                     }
                 }
             }
-            if (isTrue == false)
+            if (isMask == false)
             {
                 select.ImageLocation = Application.StartupPath + "/assets/textures/" + type + "_template.png";
                 info.Text = "Не маска.";
@@ -699,7 +699,7 @@ namespace UntNPCGen
             int.TryParse(idBox.Text, out int id);
             String[] allIDs = File.ReadAllLines(Application.StartupPath + "/assets/idtx.txt");
             bool found = false;
-            bool isTrue = false;
+            bool isVest = false;
             foreach (String ln in allIDs)
             {
                 String[] split = ln.Split(';');
@@ -708,7 +708,7 @@ namespace UntNPCGen
                     if (split[2] == type)
                     {
                         select.ImageLocation = Application.StartupPath + split[1];
-                        isTrue = true;
+                        isVest = true;
                         found = true;
                         info.Visible = false;
                         vest = idBox.Text;
@@ -717,11 +717,11 @@ namespace UntNPCGen
                     else if (split[2] != type)
                     {
                         found = true;
-                        isTrue = false;
+                        isVest = false;
                     }
                 }
             }
-            if (isTrue == false)
+            if (isVest == false)
             {
                 select.ImageLocation = Application.StartupPath + "/assets/textures/" + type + "_template.png";
                 info.Text = "Не жилет.";
@@ -746,7 +746,7 @@ namespace UntNPCGen
             int.TryParse(idBox.Text, out int id);
             String[] allIDs = File.ReadAllLines(Application.StartupPath + "/assets/idtx.txt");
             bool found = false;
-            bool isTrue = false;
+            bool isGlasses = false;
             foreach (String ln in allIDs)
             {
                 String[] split = ln.Split(';');
@@ -755,7 +755,7 @@ namespace UntNPCGen
                     if (split[2] == type)
                     {
                         select.ImageLocation = Application.StartupPath + split[1];
-                        isTrue = true;
+                        isGlasses = true;
                         found = true;
                         info.Visible = false;
                         glasses = idBox.Text;
@@ -764,11 +764,11 @@ namespace UntNPCGen
                     else if (split[2] != type)
                     {
                         found = true;
-                        isTrue = false;
+                        isGlasses = false;
                     }
                 }
             }
-            if (isTrue == false)
+            if (isGlasses == false)
             {
                 select.ImageLocation = Application.StartupPath + "/assets/textures/" + type + "_template.png";
                 info.Text = "Не очки.";
@@ -794,7 +794,7 @@ namespace UntNPCGen
             int.TryParse(idBox.Text, out int id);
             String[] allIDs = File.ReadAllLines(Application.StartupPath + "/assets/idtx.txt");
             bool found = false;
-            bool isTrue = false;
+            bool isBottom = false;
             foreach (String ln in allIDs)
             {
                 String[] split = ln.Split(';');
@@ -803,7 +803,7 @@ namespace UntNPCGen
                     if (split[2] == type)
                     {
                         select.ImageLocation = Application.StartupPath + split[1];
-                        isTrue = true;
+                        isBottom = true;
                         found = true;
                         info.Visible = false;
                         bottom = idBox.Text;
@@ -812,11 +812,11 @@ namespace UntNPCGen
                     else if (split[2] != type)
                     {
                         found = true;
-                        isTrue = false;
+                        isBottom = false;
                     }
                 }
             }
-            if (isTrue == false)
+            if (isBottom == false)
             {
                 select.ImageLocation = Application.StartupPath + "/assets/textures/" + type + "_template.png";
                 info.Text = "Не низ.";
@@ -841,7 +841,7 @@ namespace UntNPCGen
             int.TryParse(idBox.Text, out int id);
             String[] allIDs = File.ReadAllLines(Application.StartupPath + "/assets/idtx.txt");
             bool found = false;
-            bool isTrue = false;
+            bool isBackpack = false;
             foreach (String ln in allIDs)
             {
                 String[] split = ln.Split(';');
@@ -850,7 +850,7 @@ namespace UntNPCGen
                     if (split[2] == type)
                     {
                         select.ImageLocation = Application.StartupPath + split[1];
-                        isTrue = true;
+                        isBackpack = true;
                         found = true;
                         info.Visible = false;
                         backpack = idBox.Text;
@@ -859,11 +859,11 @@ namespace UntNPCGen
                     else if (split[2] != type)
                     {
                         found = true;
-                        isTrue = false;
+                        isBackpack = false;
                     }
                 }
             }
-            if (isTrue == false)
+            if (isBackpack == false)
             {
                 select.ImageLocation = Application.StartupPath + "/assets/textures/" + type + "_template.png";
                 info.Text = "Не рюкзак.";
