@@ -1282,14 +1282,14 @@ namespace UntNPCGen
                 errorList.Items.Add("Слишком короткое отображаемое имя.", "hw");
             }
             //3. Start dialogue & id
-            short errorid1 = 0, errorid2 = 0;
+            short characterIdValue = 0, vendorIdValue = 0;
             try
             {
                 // Convert.ToInt16 limits the ID to -32768..32767. Larger values raise
                 // OverflowException, and non-numeric text raises FormatException. In either case
-                // errorid1 stays 0.
-                errorid1 = Convert.ToInt16(startId.Text);
-                if(File.Exists(Application.StartupPath + "\\dialogues\\" + characterName.Text + "\\" + (errorid1 + 1) + ".txt") == false)
+                // characterIdValue stays 0.
+                characterIdValue = Convert.ToInt16(startId.Text);
+                if(File.Exists(Application.StartupPath + "\\dialogues\\" + characterName.Text + "\\" + (characterIdValue + 1) + ".txt") == false)
                 {
                     errorList.Items.Add("Не существует начального диалога.", "mw");
                 }
@@ -1302,9 +1302,10 @@ namespace UntNPCGen
             {
                 errorList.Items.Add("ID персонажа не может быть больше 65535.", "hw");
             }
-            // IDs 1 to 1999 are rejected as a blocking error. Zero is skipped because errorid1
-            // also stays 0 when parsing failed, and that case already has its own error.
-            if (errorid1 != 0 && errorid1 < 2000)
+            // IDs 1 to 1999 are rejected as a blocking error. Zero is skipped because
+            // characterIdValue also stays 0 when parsing failed, and that case already has its own
+            // error.
+            if (characterIdValue != 0 && characterIdValue < 2000)
             {
                 errorList.Items.Add("ID персонажа попадает в диапазон официального контента.", "hw");
             }
@@ -1312,7 +1313,7 @@ namespace UntNPCGen
             try
             {
                 if (isTrader.Checked == true)
-                    errorid2 = Convert.ToInt16(vendorId.Text);
+                    vendorIdValue = Convert.ToInt16(vendorId.Text);
             }
             catch(FormatException)
             {
@@ -1324,7 +1325,7 @@ namespace UntNPCGen
             }
             // This uses the same 1 to 1999 rule as the character ID. Zero means an ID of 0, a failed
             // parse or an NPC that is not a trader.
-            if (errorid2 != 0 && errorid2 < 2000)
+            if (vendorIdValue != 0 && vendorIdValue < 2000)
             {
                 errorList.Items.Add("ID магазина попадает в диапазон официального контента.", "hw");
             }
