@@ -1856,7 +1856,6 @@ namespace UntNPCGen
             if(hat != "" || hat != null)
             {
                 PictureBox select = hat_Select;
-                TextBox idBox = hat_IdBox;
                 String type = "hat";
                 Label info = hat_Info;
                 String loadid = hat;
@@ -1881,7 +1880,6 @@ namespace UntNPCGen
             if (top != "" || top != null)
             {
                 PictureBox select = top_Select;
-                TextBox idBox = top_IdBox;
                 String type = "top";
                 Label info = top_Info;
                 String loadid = top;
@@ -1903,7 +1901,6 @@ namespace UntNPCGen
             if (bottom != "" || bottom != null)
             {
                 PictureBox select = bottom_Select;
-                TextBox idBox = bottom_IdBox;
                 String type = "bottom";
                 Label info = bottom_Info;
                 String loadid = bottom;
@@ -1925,7 +1922,6 @@ namespace UntNPCGen
             if (mask != "" || mask != null)
             {
                 PictureBox select = mask_Select;
-                TextBox idBox = mask_IdBox;
                 String type = "mask";
                 Label info = mask_Info;
                 String loadid = mask;
@@ -1947,7 +1943,6 @@ namespace UntNPCGen
             if (glasses != "" || glasses != null)
             {
                 PictureBox select = glasses_Select;
-                TextBox idBox = glasses_IdBox;
                 String type = "glasses";
                 Label info = glasses_Info;
                 String loadid = glasses;
@@ -1969,7 +1964,6 @@ namespace UntNPCGen
             if (vest != "" || vest != null)
             {
                 PictureBox select = vest_Select;
-                TextBox idBox = vest_IdBox;
                 String type = "vest";
                 Label info = vest_Info;
                 String loadid = vest;
@@ -1991,7 +1985,6 @@ namespace UntNPCGen
             if (backpack != "" || backpack != null)
             {
                 PictureBox select = backpack_Select;
-                TextBox idBox = backpack_IdBox;
                 String type = "backpack";
                 Label info = backpack_Info;
                 String loadid = backpack;
