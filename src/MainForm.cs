@@ -115,8 +115,8 @@ namespace UntNPCGen
             {
                 MessageBox.Show("Есть серьёзные ошибки. Исправьте их.");
                 Log("Отображено окно с ошибкой.");
-                // Index 6 is the errors tab, the seventh page added to MainMenu.
-                MainMenu.SelectTab(6);
+                // The errors tab is the seventh page added to MainMenu, so the log gives index 6.
+                MainMenu.SelectTab(errors);
                 Log("Отображена вкладка меню с индексом 6");
                 Log("Возвращение цикла.");
                 return;

@@ -136,7 +136,7 @@ namespace UntNPCGen.Tests
         [Fact]
         public void Clothing_AppliesIdsOfItsKindFromIdtx()
         {
-            Get<TabControl>("MainMenu").SelectTab(4);
+            Get<TabControl>("MainMenu").SelectTab(Get<TabPage>("appearence"));
             String[][] table = File.ReadAllLines(Beside("assets/idtx.txt")).Select(ln => ln.Split(';')).ToArray();
             foreach (String kind in ClothingKinds)
             {
@@ -175,7 +175,7 @@ namespace UntNPCGen.Tests
         [Fact]
         public void SkinAndHairColour_TemplatesFillAndBadTextEmpties()
         {
-            Get<TabControl>("MainMenu").SelectTab(4);
+            Get<TabControl>("MainMenu").SelectTab(Get<TabPage>("appearence"));
             ListView templates = Get<ListView>("colors_Templates");
             foreach (var (button, boxName, template) in new[] { ("apply_OnSkin", "skinColor", 0), ("apply_OnHairs", "hairColor", 12) })
             {
@@ -335,7 +335,7 @@ namespace UntNPCGen.Tests
 
             using (MainFormTests other = new MainFormTests(new MainForm()))
             {
-                other.Get<TabControl>("MainMenu").SelectTab(4);
+                other.Get<TabControl>("MainMenu").SelectTab(other.Get<TabPage>("appearence"));
                 other.Set(("hat_IdBox", "99999"));
                 other.Click("apply_Hat");
                 Assert.True(other.Get<Label>("hat_Info").Visible);
