@@ -242,7 +242,7 @@ namespace UntNPCGen.Tests
             Set(("shownName", "Зб"));
             Click("generate");
             Assert.False(Directory.Exists(results));
-            Assert.Equal(6, Get<TabControl>("MainMenu").SelectedIndex);
+            Assert.Same(Get<TabPage>("errors"), Get<TabControl>("MainMenu").SelectedTab);
 
             Set(("shownName", "Злой бандит"), ("dialogueId", "2501"), ("answer2", "Пока."), ("answer2redirect", "d2502"));
             Click("saveDialogue");
